@@ -1,7 +1,6 @@
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.State;
-using Plf.Ramco.WebCallout.Controls;
 using Plf.Ramco.WebCallout.Interface;
 using System;
 using System.Xml;
