@@ -137,7 +137,7 @@ namespace sdinmoditm_
         private static void Show(string sCall, object oResult)
         {
             XmlNode oNode = oResult as XmlNode;
-            Console.WriteLine("  " + sCall + " -> " + (oNode != null ? oNode.OuterXml : oResult is string ? Text((string)oResult) : oResult ?? "null"));
+            Line(sCall, oNode != null ? oNode.OuterXml : oResult is string ? Text((string)oResult) : (oResult ?? "null").ToString());
         }
 
         private static void Line(string sCall, string sResult)
@@ -147,7 +147,7 @@ namespace sdinmoditm_
 
         private static void Done(string sCall)
         {
-            Console.WriteLine("  " + sCall + " -> returned");
+            Line(sCall, "returned");
         }
 
         private static string Text(string sValue)
