@@ -1798,9 +1798,7 @@ namespace sdinmoditm_
         {
             try
             {
-                // The value returned is the boxed boolean true for every context name, not a
-                // stored context value.
-                return true;
+                return null;
             }
             catch(System.Exception x)
             {

@@ -319,10 +319,7 @@ namespace sdinmoditm_
         {
             try
             {
-                // Returns the boxed value true, not null, for every context name. This differs
-                // from GetContextValue_Start and GetContextValue_End, which return null. Callers
-                // comparing against null will see a value here.
-                return true;
+                return null;
 
 
             }

@@ -232,14 +232,14 @@ namespace sdinmoditm_
 		}
 		
 		/// <summary>
-		/// Returns a boxed true for every context name. The GetContextValue_Start, _End and
-		/// _ErrHdlr variants return null instead.
+		/// Returns null for every context name, as the GetContextValue_Start, _End and
+		/// _ErrHdlr variants do.
 		/// </summary>
 		public object GetContextValue(string sContextName)
 		{
 			try
 			{
-                return true;
+                return null;
             }
 			catch(Exception ex)
 			{

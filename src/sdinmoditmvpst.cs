@@ -322,7 +322,7 @@ namespace sdinmoditm_
 				FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
-            return true;
+            return null;
 
         }
 

@@ -233,9 +233,7 @@ namespace sdinmoditm_
             try
             {
 
-                // This returns true, not null, for every context name. The lifecycle hooks
-                // GetContextValue_Start/_End/_ErrHdlr, by contrast, return null.
-                return true;
+                return null;
             }
             catch (Exception ex)
             {

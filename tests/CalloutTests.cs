@@ -242,7 +242,7 @@ namespace sdinmoditm_.Tests
         }
 
         [Theory, MemberData(nameof(Screens))]
-        public void ContextValues_ReadTrueWithNoHookOverride(string sScreenName)
+        public void ContextValues_ReadNullWithNoHookOverride(string sScreenName)
         {
             object oCallout = Host.CreateCallout(sScreenName);
             IIlboCallOut oHooks = (IIlboCallOut)oCallout;
@@ -255,9 +255,9 @@ namespace sdinmoditm_.Tests
             oHooks.SetContextValue_End(ref sContextName, ref sContextValue, ref htItems); oHooks.SetContextValue_End(ref sContextName, ref sContextValue, ref htTable);
             oHooks.SetContextValue_ErrHdlr(ref sContextName, ref sContextValue, ref htItems, ref exx); oHooks.SetContextValue_ErrHdlr(ref sContextName, ref sContextValue, ref htTable, ref exx);
 
-            Assert.Equal(true, oContext.GetContextValue(sContextName));
             Assert.All(new[]
             {
+                oContext.GetContextValue(sContextName),
                 oHooks.GetContextValue_Start(ref sContextName, ref htItems), oHooks.GetContextValue_Start(ref sContextName, ref htTable),
                 oHooks.GetContextValue_End(ref sContextName, ref htItems), oHooks.GetContextValue_End(ref sContextName, ref htTable),
                 oHooks.GetContextValue_ErrHdlr(ref sContextName, ref htItems, ref exx), oHooks.GetContextValue_ErrHdlr(ref sContextName, ref htTable, ref exx),
