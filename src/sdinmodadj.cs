@@ -658,8 +658,7 @@ namespace sdinmoditm_
             try
             {
                 // An empty string is returned for every link, name and instance.
-                string sDataItemValue = "";                
-                return sDataItemValue;
+                return "";
             }
             catch(System.Exception x)
             {
@@ -674,8 +673,7 @@ namespace sdinmoditm_
         {
             try
             {
-                string sDataItemValue = "";                
-                return sDataItemValue;
+                return "";
             }
             catch(System.Exception x)
             {
@@ -688,8 +686,7 @@ namespace sdinmoditm_
         {
             try
             {
-                string sDataItemValue = "";                
-                return sDataItemValue;
+                return "";
             }
             catch(System.Exception x)
             {
@@ -702,8 +699,7 @@ namespace sdinmoditm_
         {
             try
             {
-                string sDataItemValue = "";                
-                return sDataItemValue;
+                return "";
             }
             catch(System.Exception x)
             {
@@ -1811,10 +1807,7 @@ namespace sdinmoditm_
         {
             try
             {
-                // A typed null is still a plain null to callers. Object[] only shows the expected
-                // shape of a value.
-                Object[] sContextValue = null;
-                return sContextValue;
+                return null;
             }
             catch(System.Exception x)
             {
@@ -1828,8 +1821,7 @@ namespace sdinmoditm_
         {
             try
             {
-                Object[] sContextValue = null;
-                return sContextValue;
+                return null;
             }
             catch(System.Exception x)
             {
@@ -1847,8 +1839,7 @@ namespace sdinmoditm_
         {
             try
             {
-                Object[] sContextValue = null;
-                return sContextValue;
+                return null;
             }
             catch(System.Exception x)
             {
@@ -1861,8 +1852,7 @@ namespace sdinmoditm_
         {
             try
             {
-                Object[] sContextValue = null;
-                return sContextValue;
+                return null;
             }
             catch(System.Exception x)
             {

@@ -24,11 +24,7 @@ namespace sdinmoditm_
             try
             {
 
-                object obj_ret;
-                
-                obj_ret = null;
-                
-                return (IControl)obj_ret;
+                return null;
 
 
             }
@@ -54,11 +50,7 @@ namespace sdinmoditm_
         {
             try
             {
-                string sValue;
-                
-                sValue = "";
-                
-                return sValue;
+                return "";
 
 
             }
@@ -122,11 +114,7 @@ namespace sdinmoditm_
         {
             try
             {
-                object obj_ret;
-                
-                obj_ret = null;
-                
-                return (IGlobalVariable)obj_ret;
+                return null;
 
 
             }
@@ -786,11 +774,7 @@ namespace sdinmoditm_
         {
             try
             {
-                string sValue;
-                
-                sValue = "";
-                
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -802,11 +786,7 @@ namespace sdinmoditm_
         {
             try
             {
-                string sValue;
-                
-                sValue = "";
-                
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -818,11 +798,7 @@ namespace sdinmoditm_
         {
             try
             {
-                string sValue;
-                
-                sValue = "";
-                
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -834,11 +810,7 @@ namespace sdinmoditm_
         {
             try
             {
-                string sValue;
-                
-                sValue = "";
-                
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1036,11 +1008,7 @@ namespace sdinmoditm_
             try
             {
 
-                object oobj_ret;
-
-                oobj_ret = null;
-                
-                return (IGlobalVariable)oobj_ret;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1053,11 +1021,7 @@ namespace sdinmoditm_
             try
             {
 
-                object obj_ret;
-
-                obj_ret = null;
-                
-                return (IGlobalVariable)obj_ret;
+                return null;
             }
             catch (Exception ex)
             {
