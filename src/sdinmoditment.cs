@@ -131,7 +131,7 @@ namespace sdinmoditm_
         /// <param name="sControlID">Control ID of Control invoking the Event</param>
         /// <param name="sEventName">Name of the Event raised</param>
         /// <param name="sEventDetails">Other Details of the control</param>
-        /// <param name="sTargetURL">URL of the B1A to be launched</param>
+        /// <param name="sTargetURL">URL of the ILBO to be launched</param>
         public bool PerformTask(string sControlID, string sEventName, string sEventDetails, out string sTargetURL)
         {
             // Assigned before the try so the out parameter is set on every path, including the
@@ -319,7 +319,7 @@ namespace sdinmoditm_
         }
         #endregion
 
-        #region "Implementation of IExLBO"
+        #region "Implementation of IIlboCallOut"
         /// <summary>
         /// Method Constructor_Start
         /// </summary>

@@ -775,7 +775,7 @@ namespace sdinmoditm_
 
     
 
-        #region IURI implementation
+        #region IIlboCallOut implementation
 
 		/// <summary>
 		/// Inputs arrive by ref, so assigning sControlID or htContextItems in this hook changes the
