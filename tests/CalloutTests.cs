@@ -13,7 +13,7 @@ using Xunit;
 namespace sdinmoditm_.Tests
 {
     /// <summary>
-    /// Each job runs over the five screens, each created by its class name and called through the
+    /// Each test runs over the five screens, each created by its class name and called through the
     /// host's interfaces. The Dictionary and Hashtable twins of a hook are called together, since
     /// the callouts must answer the same whichever the host passes.
     /// </summary>
